@@ -1,0 +1,10 @@
+namespace VMControls.Interface
+{
+    public interface IRefreshBridgeObject
+    {
+        /// <summary>
+        /// Passed to IUpdateBridgeBase.UpdateSignleBase to refresh one item.
+        /// </summary>
+        void RefreashCurrentItem();
+    }
+}
