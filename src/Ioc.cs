@@ -1,10 +1,10 @@
-using VM.Framework.Container;
-using VM.Framework.Container.Injection;
-using VM.Framework.Container.Interception;
-using VM.Framework.Container.Interception.ContainerIntegration;
-using VM.Framework.Container.Interception.Interceptors.InstanceInterceptors.InterfaceInterception;
-using VM.Framework.Container.Lifetime;
-using VM.Framework.Container.Resolution;
+using Unity;
+using Unity.Injection;
+using Unity.Interception;
+using Unity.Interception.ContainerIntegration;
+using Unity.Interception.Interceptors.InstanceInterceptors.InterfaceInterception;
+using Unity.Lifetime;
+using Unity.Resolution;
 using System;
 using System.Linq;
 
