@@ -28,9 +28,11 @@ namespace VMControls.Interface
                 if (!File.Exists(fileName))
                     return;
                 Assembly asm = Assembly.LoadFrom(fileName);
-                // Takes the first type implementing IAdditionService; if none exists, null is
-                // registered while IsExistAddition still becomes true.
+                // Takes the first type implementing IAdditionService; if none exists,
+                // IsExistAddition stays false and nothing is registered.
                 var type = asm.GetTypes().FirstOrDefault(c => c.GetInterfaces().Contains(typeof(IAdditionService)));
+                if (type == null)
+                    return;
                 Ioc.Set(typeof(IAdditionService), type);
                 IsExistAddition = true;
             }

@@ -61,7 +61,7 @@ namespace VMControls.Interface.CustomAttribute
                 {
                     // Drops the four-character get_ prefix: get_Image gives Image.
                     string propertyName = methodCall.MethodName.Substring(4);
-                    PropertyInfo pi = methodCall.MethodBase.ReflectedType.GetProperty(propertyName);
+                    PropertyInfo pi = methodCall.MethodBase.ReflectedType.GetProperty(propertyName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
                     if (pi.IsDefined(typeof(LazyLoadPropertyAttribute), false) &&
                         !ExcutedPropertyNames.Contains(propertyName))
                     {
@@ -70,8 +70,9 @@ namespace VMControls.Interface.CustomAttribute
                         ExcutedPropertyNames.Add(propertyName);
                         LazyLoadPropertyAttribute repositoryTypeAttribute = pi.GetCustomAttributes(typeof(LazyLoadPropertyAttribute), false)[0] as LazyLoadPropertyAttribute;
                         // LoadMethodName must name a non-public instance method with no
-                        // parameters. It runs before the getter itself.
-                        GetProxiedType().GetMethod(repositoryTypeAttribute.LoadMethodName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(_target, null);
+                        // parameters, in the class that declares the property. It runs before
+                        // the getter itself.
+                        pi.DeclaringType.GetMethod(repositoryTypeAttribute.LoadMethodName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(_target, null);
                     }
                 }
                 //调用对象的方法

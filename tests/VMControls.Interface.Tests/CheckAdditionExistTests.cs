@@ -44,6 +44,7 @@ namespace VMControls.Interface.Tests
         [Theory]
         [InlineData("VMControls.Interface.Tests.dll", true, "VMControls.Interface.Tests.TestAddition")]
         [InlineData("Missing.dll", false, null)]
+        [InlineData("xunit.abstractions.dll", false, null)]
         [InlineData(null, false, null)]
         public void AdditionPathDecidesWhetherTheAddOnIsRegistered(string additionPath, bool exists, string serviceType)
         {

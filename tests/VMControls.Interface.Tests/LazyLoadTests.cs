@@ -28,25 +28,45 @@ namespace VMControls.Interface.Tests
             }
         }
 
+        internal string Internal
+        {
+            get
+            {
+                Calls.Add("get_Internal");
+                return "internal";
+            }
+        }
+
         private void LoadImage()
         {
             Calls.Add("LoadImage");
         }
     }
 
+    /// <summary>
+    /// A subclass, as a [LazyLoad] class's subclasses inherit the attribute: the lazy property and
+    /// its private load method stay in the base class.
+    /// </summary>
+    public class DerivedLazyImage : LazyImage
+    {
+    }
+
     public class LazyLoadTests
     {
-        [Fact]
-        public void LoadMethodRunsOnceBeforeFirstReadAndPlainPropertyReadsThrough()
+        [Theory]
+        [InlineData(typeof(LazyImage))]
+        [InlineData(typeof(DerivedLazyImage))]
+        public void LoadMethodRunsOnceBeforeFirstReadAndPlainPropertyReadsThrough(Type type)
         {
-            var target = new LazyImage();
-            var proxy = (LazyImage)new AopProxy(typeof(LazyImage), target).GetTransparentProxy();
+            var target = (LazyImage)Activator.CreateInstance(type);
+            var proxy = (LazyImage)new AopProxy(type, target).GetTransparentProxy();
 
             Assert.Equal("plain", proxy.Plain);
+            Assert.Equal("internal", proxy.Internal);
             Assert.Equal("image", proxy.Image);
             Assert.Equal("image", proxy.Image);
 
-            Assert.Equal(new[] { "get_Plain", "LoadImage", "get_Image", "get_Image" }, target.Calls);
+            Assert.Equal(new[] { "get_Plain", "get_Internal", "LoadImage", "get_Image", "get_Image" }, target.Calls);
         }
     }
 }
