@@ -31,7 +31,7 @@ namespace VMControls.Interface.CustomAttribute
         /// Names of lazy properties already loaded, so each load method runs at most once per
         /// proxy.
         /// </summary>
-        readonly List<string> ExcutedPropertyNames = new List<string>();
+        readonly List<string> ExecutedPropertyNames = new List<string>();
         public AopProxy(Type serverType, MarshalByRefObject target)
             : base(serverType)
         {
@@ -53,31 +53,28 @@ namespace VMControls.Interface.CustomAttribute
                     return EnterpriseServicesHelper.CreateConstructionReturnMessage(ctor, (MarshalByRefObject)GetTransparentProxy());
                 }
                 var methodCall = msg as IMethodCallMessage;
-                object[] MyArgs;
-                MyArgs = methodCall.Args;
                 // Only getters with no arguments count. Indexer getters take arguments and pass
                 // straight through.
-                if (methodCall.MethodName.StartsWith("get_") && MyArgs.Length == 0)
+                if (methodCall.MethodName.StartsWith("get_") && methodCall.Args.Length == 0)
                 {
                     // Drops the four-character get_ prefix: get_Image gives Image.
                     string propertyName = methodCall.MethodName.Substring(4);
                     PropertyInfo pi = methodCall.MethodBase.ReflectedType.GetProperty(propertyName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
                     if (pi.IsDefined(typeof(LazyLoadPropertyAttribute), false) &&
-                        !ExcutedPropertyNames.Contains(propertyName))
+                        !ExecutedPropertyNames.Contains(propertyName))
                     {
                         // The name is recorded before loading, so a load method that reads the
                         // same property does not start the load again.
-                        ExcutedPropertyNames.Add(propertyName);
-                        LazyLoadPropertyAttribute repositoryTypeAttribute = pi.GetCustomAttributes(typeof(LazyLoadPropertyAttribute), false)[0] as LazyLoadPropertyAttribute;
+                        ExecutedPropertyNames.Add(propertyName);
+                        LazyLoadPropertyAttribute lazyLoadProperty = pi.GetCustomAttributes(typeof(LazyLoadPropertyAttribute), false)[0] as LazyLoadPropertyAttribute;
                         // LoadMethodName must name a non-public instance method with no
                         // parameters, in the class that declares the property. It runs before
                         // the getter itself.
-                        pi.DeclaringType.GetMethod(repositoryTypeAttribute.LoadMethodName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(_target, null);
+                        pi.DeclaringType.GetMethod(lazyLoadProperty.LoadMethodName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(_target, null);
                     }
                 }
                 //调用对象的方法
-                var res = RemotingServices.ExecuteMessage(_target, methodCall);
-                return res;
+                return RemotingServices.ExecuteMessage(_target, methodCall);
             }
             return msg;
         }
