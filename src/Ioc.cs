@@ -87,26 +87,26 @@ namespace VMControls.Interface
         {
             // Singleton shares one instance for the life of the container. Transient builds a new
             // instance on every Resolve.
-            ITypeLifetimeManager taskLifeTime;
+            ITypeLifetimeManager lifetime;
             if (isSingle)
             {
-                taskLifeTime = TypeLifetime.Singleton;
+                lifetime = TypeLifetime.Singleton;
             }
             else
             {
-                taskLifeTime = TypeLifetime.Transient;
+                lifetime = TypeLifetime.Transient;
             }
-            InjectionMember[] ms = null;
+            InjectionMember[] injectionMembers = null;
             if (behavior != null)
             {
                 // Interface interception wraps only the interface, so from must be an interface
                 // for the behavior to apply.
-                ms = new InjectionMember[] { new Interceptor<InterfaceInterceptor>(), new InterceptionBehavior(behavior) };
+                injectionMembers = new InjectionMember[] { new Interceptor<InterfaceInterceptor>(), new InterceptionBehavior(behavior) };
                 // The Interception extension has to be in the container, or the interceptor
                 // members have no effect on Resolve.
                 _unityContainer.AddNewExtension<Interception>();
             }
-            _unityContainer.RegisterType(from, to, name, taskLifeTime, ms);
+            _unityContainer.RegisterType(from, to, name, lifetime, injectionMembers);
         }
 
         /// <summary>
@@ -114,22 +114,22 @@ namespace VMControls.Interface
         /// </summary>
         private static void SetInternal(Type type, bool isSingle, string name, Type behavior)
         {
-            ITypeLifetimeManager taskLifeTime;
+            ITypeLifetimeManager lifetime;
             if (isSingle)
             {
-                taskLifeTime = TypeLifetime.Singleton;
+                lifetime = TypeLifetime.Singleton;
             }
             else
             {
-                taskLifeTime = TypeLifetime.Transient;
+                lifetime = TypeLifetime.Transient;
             }
-            InjectionMember[] ms = null;
+            InjectionMember[] injectionMembers = null;
             if (behavior != null)
             {
-                ms = new InjectionMember[] { new Interceptor<InterfaceInterceptor>(), new InterceptionBehavior(behavior) };
+                injectionMembers = new InjectionMember[] { new Interceptor<InterfaceInterceptor>(), new InterceptionBehavior(behavior) };
                 _unityContainer.AddNewExtension<Interception>();
             }
-            _unityContainer.RegisterType(type, name, taskLifeTime, ms);
+            _unityContainer.RegisterType(type, name, lifetime, injectionMembers);
         }
 
         /// <summary>
